@@ -541,8 +541,132 @@ public partial class principal2 : MonoBehaviour {
 		if(MaxMin == 0){  MaxMin = yy/16; MaxMinAlt = yy*5/64;
 		}
 	}
-	
 
+	/// <summary>
+	/// Closes the hamburger menu: the counterpart of its button.
+	/// </summary>
+	void quitarBurguer(){
+		hamburguesa.SetActive (false);
+		hamburguesa2.SetActive (false);
+		saliHamburguesa.SetActive (false);
+		hamburguesaShow = false;
+	}
 
-	
+	// OrganosFull is the whole organ model ("Orga2016"), the one PinchZoom calls Calaka.
+	void CalakaVisibleTrue(){ OrganosFull.SetActive (true); }
+	void CalakaVisibleFalse(){ OrganosFull.SetActive (false); }
+
+	/// <summary>
+	/// Undoes the expand button: the text back in its strip, the model and the Copy button shown again.
+	/// </summary>
+	void atrasMinimizar(){
+		EstadoMaxMin = false;
+		CalakaVisibleTrue ();
+		fondoNegro.transform.GetComponent<Renderer>().enabled = false;
+		copyEnable = true;
+	}
+
+	/// <summary>
+	/// Puts the organ(s) named by oldMaterial back on their own material. "None" restores nothing.
+	/// </summary>
+	void ZonaTouch_Color(){
+		if(oldMaterial == "BrainStem_Left"){ BrainStem_Left.GetComponent<Renderer>().material = matNervous_Brain_Whole_Dif; }
+		if(oldMaterial == "Cerebellum_Left"){ Cerebellum_Left.GetComponent<Renderer>().material = matNervous_Brain_Whole_Dif; }
+		if(oldMaterial == "Pituitary"){ Pituitary.GetComponent<Renderer>().material = matNervous_Brain_Whole_Dif; }
+		if(oldMaterial == "Cerebrum_Left"){ Cerebrum_Left.GetComponent<Renderer>().material = matNervous_Brain_Half_Dif; }
+		if(oldMaterial == "tubes"){ tubes.GetComponent<Renderer>().material = matMale_Urinary_Dif; tubes_Genitals.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "testes"){ testes.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "prostate"){ prostate.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "corpus"){ corpus.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "corpusSpongiosum"){ corpusSpongiosum.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "kidney"){ kidney.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "bladder"){ bladder.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "adrenal"){ adrenal.GetComponent<Renderer>().material = matMale_Urinary_Dif; }
+		if(oldMaterial == "ureter"){ ureter.GetComponent<Renderer>().material = matMale_Urinary_Dif; ureterM.GetComponent<Renderer>().material = matFemale_Urinary_Dif; }
+		if(oldMaterial == "bladderM"){ bladderM.GetComponent<Renderer>().material = matFemale_Urinary_Dif; }
+		if(oldMaterial == "lobule"){ lobule.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; Breast_Lobules_Left.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
+		if(oldMaterial == "ovary"){ ovary.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
+		if(oldMaterial == "uterus"){ uterus.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
+		if(oldMaterial == "cervix"){ cervix.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
+		if(oldMaterial == "vagina"){ vagina.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
+		if(oldMaterial == "trompas"){ trompas.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
+		if(oldMaterial == "lung_Left"){ lung_Left.GetComponent<Renderer>().material = matPulmones; }
+		if(oldMaterial == "bronchus"){ bronchus.GetComponent<Renderer>().material = matRespiratoy_Trachea_Dif; }
+		if(oldMaterial == "larynx"){ larynx.GetComponent<Renderer>().material = matRespiratoy_Larynx_Dif; }
+		if(oldMaterial == "thyroid"){ thyroid.GetComponent<Renderer>().material = matRespiratoy_Larynx_Dif; }
+		if(oldMaterial == "Epiglotis"){ Epiglotis.GetComponent<Renderer>().material = matRespiratoy_Larynx_Dif; }
+		if(oldMaterial == "Cricothyroid_Ligament"){ Cricothyroid_Ligament.GetComponent<Renderer>().material = matRespiratoy_Larynx_Dif; }
+		if(oldMaterial == "Diaphragm"){ Diaphragm.GetComponent<Renderer>().material = matMuscles_Diaphragm_Dif; }
+		if(oldMaterial == "heart"){ heart.GetComponent<Renderer>().material = matCirculatory_Heart_Outer_Dif; }
+		if(oldMaterial == "atriumRight"){ atriumRight.GetComponent<Renderer>().material = matCirculatory_Heart_Inner_Right_Dif; atriumLeft.GetComponent<Renderer>().material = matCirculatory_Heart_Inner_Left_Dif; }
+		if(oldMaterial == "coronary"){ coronary.GetComponent<Renderer>().material = matMale_Circulatoy_Arteries_mat; }
+		if(oldMaterial == "pulmonarVein"){ pulmonarVein.GetComponent<Renderer>().material = matMale_Circulatory_Veins_mat; pulmonarVein2.GetComponent<Renderer>().material = matMale_Circulatory_Veins_mat; }
+		if(oldMaterial == "colon"){ colon.GetComponent<Renderer>().material = matDigestive_Colon_Dif; }
+		if(oldMaterial == "apendice"){ apendice.GetComponent<Renderer>().material = matDigestive_Colon_Dif; }
+		if(oldMaterial == "gut"){ gut.GetComponent<Renderer>().material = matDigestive_Small_Intestines_Dif; }
+		if(oldMaterial == "estomago"){ estomago.GetComponent<Renderer>().material = matDigestive_Stomach_Dif; }
+		if(oldMaterial == "esofago"){ esofago.GetComponent<Renderer>().material = matDigestive_Stomach_Dif; }
+		if(oldMaterial == "liver"){ liver.GetComponent<Renderer>().material = matDigestive_Liver_Dif; }
+		if(oldMaterial == "biliary"){ biliary.GetComponent<Renderer>().material = matDigestive_Gallbladder_Dif; Bileduct.GetComponent<Renderer>().material = matDigestive_Bileduct_Dif; }
+		if(oldMaterial == "falciform"){ falciform.GetComponent<Renderer>().material = matDigestive_Falciform_Ligament_Dif; }
+		if(oldMaterial == "pancreas"){ pancreas.GetComponent<Renderer>().material = matDigestive_Pancreas_Dif; }
+		if(oldMaterial == "bocaNaris"){ bocaNaris.GetComponent<Renderer>().material = matDigestive_Mouth_Dif; }
+		if(oldMaterial == "naris"){ naris.GetComponent<Renderer>().material = matDigestive_Mouth_Dif; }
+		if(oldMaterial == "lengua"){ lengua.GetComponent<Renderer>().material = matDigestive_Tonque_Dif; }
+		if(oldMaterial == "spleen"){ spleen.GetComponent<Renderer>().material = redColor; }
+		if(oldMaterial == "thymus"){ thymus.GetComponent<Renderer>().material = cafeColor; }
+	}
+
+	/// <summary>
+	/// Swaps the organs of the two sexes: those of the sex left are hidden, those of the sex chosen
+	/// shown as their flags in the organ list say (the groups the All/None buttons treat by SexH).
+	/// </summary>
+	void sexo(){
+		SexH = !SexH;
+		ureter.SetActive (!SexH && ureterHShow);
+		bladder.SetActive (!SexH && bladderHShow);
+		tubes.SetActive (!SexH && ductusDeferensShow);
+		testes.SetActive (!SexH && testesShow);
+		corpusSpongiosum.SetActive (!SexH && corpusSpongiosumShow);
+		corpus.SetActive (!SexH && CorporaCavernosaShow);
+		prostate.SetActive (!SexH && prostateShow);
+		lobule.SetActive (SexH && lobuleShow);
+		Breast_Lobules_Left.SetActive (SexH && lobuleShow);
+		vagina.SetActive (SexH && vaginaShow);
+		cervix.SetActive (SexH && cervixShow);
+		uterus.SetActive (SexH && uteroShow);
+		trompas.SetActive (SexH && trompaShow);
+		ovary.SetActive (SexH && ovuloShow);
+		ureterM.SetActive (SexH && ureterMShow);
+		bladderM.SetActive (SexH && bladderMShow);
+	}
+
+	/// <summary>
+	/// Separates the model: each part's offset from the model's position doubles; again, and each goes back.
+	/// </summary>
+	void separar(){
+		Expandir = !Expandir;
+		Vector3 centro = OrganosFull.transform.position;
+		foreach (Transform parte in OrganosFull.transform) {
+			if(Expandir){ parte.position = centro + (parte.position - centro) * 2; }
+			else{ parte.position = centro + (parte.position - centro) / 2; }
+		}
+	}
+
+	// A 4:3 screen has its longer side under 1.5 times the shorter one.
+	void relacionTest(){
+		relacion4_3 = (xx > yy ? (float)xx/yy : (float)yy/xx) < 1.5f;
+	}
+
+	/// <summary>
+	/// What follows leaving the language page: the text back at the top and one analytics event.
+	/// </summary>
+	void idiomaDespuesOprimirBtn(){
+		scrollPosition.y = 0;
+		googleAnalytics.LogEvent(new EventHitBuilder().SetEventCategory("MenuBuguer")
+		                         .SetEventAction("Click")
+		                         .SetEventLabel("Btn_ChangeLenguaje")
+		                         .SetEventValue(1));
+	}
+
 }
