@@ -153,7 +153,7 @@ public static class Anfitrion
 		foreach (GameObject o in Player.Objects)
 		{
 			Renderer r = o.GetComponent<Renderer>();
-			if (!o.activeInHierarchy || camara == null || r == null && o.GetComponent<Collider>() == null) continue;
+			if (!o.activeInHierarchy || camara == null || r == null && o.GetComponent<Collider>() == null && o.transform.eulerAngles.y == 0) continue;
 			Vector3 p = camara.WorldToScreenPoint(o.transform.position);
 			Console.WriteLine("object " + o.name + (p.z > 0 ? $" at {p.x:0} {Screen.height - p.y:0}" : " behind the camera")
 				+ (r == null ? "" : " material " + r.material.name + (r.enabled ? "" : " (hidden)"))

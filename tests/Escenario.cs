@@ -59,13 +59,15 @@ public abstract class Escenario : IDisposable
 	protected string Pulsar(string contenido)
 	{
 		Rect r = Dibujo(contenido).rect;
-		return Correr(FormattableString.Invariant($"tap {r.x + r.width / 2} {r.y + r.height / 2}"));
+		return Tocar(r.x + r.width / 2, r.y + r.height / 2);
 	}
+
+	protected string Tocar(float x, float y) => Correr(FormattableString.Invariant($"tap {x} {y}"));
 
 	/// <summary>A tap on the point where the object shows on the screen.</summary>
 	protected string Tocar(string nombre)
 	{
 		Vector3 p = Camera.main.WorldToScreenPoint(Objeto(nombre).transform.position);
-		return Correr(FormattableString.Invariant($"tap {p.x} {Screen.height - p.y}"));
+		return Tocar(p.x, Screen.height - p.y);
 	}
 }

@@ -26,16 +26,24 @@ namespace UnityEngine
 			GUIUtility.systemCopyBuffer = ""; HasQuit = false;
 		}
 
-		/// <summary>One frame: Start where due, Update, coroutines, one OnGUI pass, end-of-frame coroutines.</summary>
+		/// <summary>One frame: Start where due, Update, coroutines, OnGUI, end-of-frame coroutines.</summary>
 		public static void Frame()
 		{
 			foreach (MonoBehaviour b in Running()) { if (!b.started) { b.started = true; b.Call("Start"); } }
 			foreach (MonoBehaviour b in Running()) b.Call("Update");
 			Resume(ref nextFrame);
+			// As in Unity, a click has an OnGUI pass of its own before the repaint pass, the one recorded.
+			if (GUI.click != null) OnGUI();
+			GUI.click = null;
+			OnGUI();
+			Resume(ref endOfFrame);
+			Input.touches = new Touch[0]; Input.keyDown = null;
+		}
+
+		static void OnGUI()
+		{
 			GUI.drawn.Clear();
 			foreach (MonoBehaviour b in Running()) { GUILayout.cursor = 0; b.Call("OnGUI"); }
-			Resume(ref endOfFrame);
-			Input.touches = new Touch[0]; Input.keyDown = null; GUI.click = null;
 		}
 
 		static List<MonoBehaviour> Running() => behaviours.FindAll(b => b.enabled && b.gameObject.activeInHierarchy);
