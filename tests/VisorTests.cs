@@ -8,7 +8,7 @@ public class VisorTests : Escenario
 	{
 		string salida = Visor();
 
-		Assert.Contains("analytics: screen HomeApp", salida);
+		Assert.Matches("analytics: session started\\s+analytics: screen HomeApp", salida);
 		Assert.Contains("size 42: <color=#00FF80ff>Human organs in 3D</color>\nTap an organ", Texto());
 		Assert.EndsWith("For study only.\nThis is not medical advice.</color>", Texto());
 		Assert.Null(GameObject.Find("vagina"));
