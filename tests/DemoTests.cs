@@ -3,12 +3,6 @@ using Xunit;
 
 public class DemoTests : Escenario
 {
-	static (int, int) Lados(string archivo)
-	{
-		BigGustave.Png png = BigGustave.Png.Open(File.ReadAllBytes(archivo));
-		return (png.Width, png.Height);
-	}
-
 	[Fact]
 	public void TomarLaCapturaOcultaLosBotonesGuardaLaPantallaYLoDice()
 	{

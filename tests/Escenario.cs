@@ -46,6 +46,13 @@ public abstract class Escenario : IDisposable
 		return salida.ToString().Substring(desde);
 	}
 
+	/// <summary>The width and height of a saved PNG file.</summary>
+	protected static (int, int) Lados(string archivo)
+	{
+		BigGustave.Png png = BigGustave.Png.Open(File.ReadAllBytes(archivo));
+		return (png.Width, png.Height);
+	}
+
 	protected static GameObject Objeto(string nombre) => Player.Objects.First(o => o.name == nombre);
 
 	protected static string Material(string nombre) => Objeto(nombre).GetComponent<Renderer>().material.name;

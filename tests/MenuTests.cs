@@ -123,8 +123,7 @@ public class MenuTests : Escenario
 		Assert.False(Objeto("Cube").GetComponent<Renderer>().enabled);
 		Assert.False(File.Exists(archivo));
 		Correr("wait 0.1");
-		BigGustave.Png png = BigGustave.Png.Open(File.ReadAllBytes(archivo));
-		Assert.Equal((720, 1280), (png.Width, png.Height));
+		Assert.Equal((720, 1280), Lados(archivo));
 
 		Correr("wait 0.9");
 		Assert.True(Objeto("Barra").GetComponent<Renderer>().enabled);
