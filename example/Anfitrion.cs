@@ -11,7 +11,6 @@ public static class Anfitrion
 	// The camera starts where PinchZoom.mueveBloke's written numbers hold: y 27, z 5.
 	static readonly Vector3 inicioCamara = new Vector3(24, 27, 5);
 	const float profundidadModelo = 35;
-	static Camera camara;
 
 	// Each part of the model, with the principal2 material it starts on.
 	static readonly string[,] organos = {
@@ -53,9 +52,9 @@ public static class Anfitrion
 	public static void Visor(int ancho, int alto)
 	{
 		Player.Reset(ancho, alto);
-		GameObject camaraObjeto = new GameObject("MainCamera");
-		camara = camaraObjeto.AddComponent<Camera>();
-		camaraObjeto.transform.position = inicioCamara;
+		GameObject camara = new GameObject("MainCamera");
+		camara.AddComponent<Camera>();
+		camara.transform.position = inicioCamara;
 
 		GameObject modelo = new GameObject("Orga2016");
 		modelo.transform.position = inicioCamara + new Vector3(0, 0, profundidadModelo);
@@ -149,6 +148,7 @@ public static class Anfitrion
 	/// <summary>What the last OnGUI drew, the active objects with their screen points, the camera and the clipboard.</summary>
 	public static void Pantalla()
 	{
+		Camera camara = Camera.main;
 		foreach (GUIDrawn d in GUI.Drawn) Console.WriteLine("gui " + Linea(d.ToString()));
 		foreach (GameObject o in Player.Objects)
 		{
@@ -172,7 +172,7 @@ public static class Anfitrion
 	/// <summary>The point at depth d in front of the camera that shows at GUI point x, y.</summary>
 	static Vector3 Mundo(float x, float y, float d)
 	{
-		Ray rayo = camara.ScreenPointToRay(new Vector2(x, Screen.height - y));
+		Ray rayo = Camera.main.ScreenPointToRay(new Vector2(x, Screen.height - y));
 		return rayo.origin + rayo.direction * d;
 	}
 
