@@ -302,7 +302,6 @@ void OnGUI () { //recuerda que toodo lo que esté aqui _> se ejecutara todo el t
 					// The market: scheme opens the Play Store app directly. It only resolves on
 					// Android devices with the store installed.
 					Application.OpenURL("market://details?id=com.example.organos3d");
-					quitarBurguer();
 				}
 				if (GUI.Button (new Rect (xx / 9, yy * 9 / 16, anchoBtnBurguer, yy / 16), "<size="+btnLanguaje+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("burger.Calificame")+"</color></size>")) {
 					googleAnalytics.LogEvent(new EventHitBuilder()
@@ -311,7 +310,6 @@ void OnGUI () { //recuerda que toodo lo que esté aqui _> se ejecutara todo el t
 					                         .SetEventLabel("Btn_Votame")
 					                         .SetEventValue(1));
 					Application.OpenURL("market://details?id=com.example.organos3d");
-					quitarBurguer();
 				}
 
 				if (GUI.Button (new Rect (0, yy * 10 / 16, xx / 9, yy / 16), salida)) {

@@ -218,7 +218,6 @@ public class MenuTests : Escenario
 		Pulsar("[menu]");
 
 		Assert.Contains("open URL: market://details?id=com.example.organos3d", Pulsar("Rate this app"));
-		Assert.Null(GameObject.Find("menusito"));
 	}
 
 	[Fact]
