@@ -164,9 +164,9 @@ public partial class principal2 : MonoBehaviour {
 			DescripcionCopy = thisLanguageManager.GetTextValue("lung_Left.1")+"\n"+thisLanguageManager.GetTextValue("lung_Left.2")+"\n\n"+ thisLanguageManager.GetTextValue("lung_Left.3")+"\n"+ thisLanguageManager.GetTextValue("lung_Left.4")+"\n\n"+ thisLanguageManager.GetTextValue("lung_Left.5")+"\n"+thisLanguageManager.GetTextValue("lung_Left.6")+ "\n\n"+ thisLanguageManager.GetTextValue("lung_Left.7")+"\n"+thisLanguageManager.GetTextValue("lung_Left.8")+ "\n\n"+ thisLanguageManager.GetTextValue("lung_Left.9")+"\n"+thisLanguageManager.GetTextValue("lung_Left.10")+ "\n\n"+ thisLanguageManager.GetTextValue("lung_Left.11")+"\n"+thisLanguageManager.GetTextValue("lung_Left.12");
 
 			ZonaTouch_Color ();
-			// Only lung_Left is given the highlight material in this block, whichever side was
-			// hit.
 			lung_Left.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
+			// Both renderers are highlighted whichever collider was hit.
+			lung_right.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
 			scrollPosition.y=0;
 
 			// "lung_Left" is recorded whichever side was hit.

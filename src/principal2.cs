@@ -590,7 +590,7 @@ public partial class principal2 : MonoBehaviour {
 		if(oldMaterial == "cervix"){ cervix.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
 		if(oldMaterial == "vagina"){ vagina.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
 		if(oldMaterial == "trompas"){ trompas.GetComponent<Renderer>().material = matFemale_Repoductive_Dif; }
-		if(oldMaterial == "lung_Left"){ lung_Left.GetComponent<Renderer>().material = matPulmones; }
+		if(oldMaterial == "lung_Left"){ lung_Left.GetComponent<Renderer>().material = matPulmones; lung_right.GetComponent<Renderer>().material = matPulmones; }
 		if(oldMaterial == "bronchus"){ bronchus.GetComponent<Renderer>().material = matRespiratoy_Trachea_Dif; }
 		if(oldMaterial == "larynx"){ larynx.GetComponent<Renderer>().material = matRespiratoy_Larynx_Dif; }
 		if(oldMaterial == "thyroid"){ thyroid.GetComponent<Renderer>().material = matRespiratoy_Larynx_Dif; }

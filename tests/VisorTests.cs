@@ -44,6 +44,19 @@ public class VisorTests : Escenario
 	}
 
 	[Fact]
+	public void TocarUnPulmonResaltaLosDosYLosDevuelveJuntos()
+	{
+		Visor();
+		Tocar("lung_right");
+		Assert.Equal("newObjetoSelect", Material("lung_right"));
+		Assert.Equal("newObjetoSelect", Material("lung_Left"));
+
+		Tocar("liver");
+		Assert.Equal("matPulmones", Material("lung_right"));
+		Assert.Equal("matPulmones", Material("lung_Left"));
+	}
+
+	[Fact]
 	public void TocarElEspacioVacioNoCambiaNada()
 	{
 		Visor();
