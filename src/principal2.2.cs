@@ -2099,7 +2099,7 @@ void OnGUI () { //recuerda que toodo lo que esté aqui _> se ejecutara todo el t
 				// The contact box sits below the image. The rights box that follows starts where
 				// this box ends, so both positions share the yy*51/432 height.
 				GUI.Box(new Rect(0, (yy*8/24)+(yy/12*4+10), xx, yy*51/432), "<size="+sizePromo2+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("Errores")+"\n</color><color=#01DFA5ff>support@apps.example</color></size>");
-				GUI.Box(new Rect(0, (yy*8/24)+(yy/12*4)+(yy*51/432), xx, yy/3), "<size="+sizeDerechos+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("derechos1")+"\n</color><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("derechos2")+"\n</color><color=#ffffffff>"+thisLanguageManager.GetTextValue("derechos3")+"\n</color><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("derechos4")+"</color></size>");
+				GUI.Box(new Rect(0, (yy*8/24)+(yy/12*4+10)+(yy*51/432), xx, yy/3), "<size="+sizeDerechos+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("derechos1")+"\n</color><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("derechos2")+"\n</color><color=#ffffffff>"+thisLanguageManager.GetTextValue("derechos3")+"\n</color><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("derechos4")+"</color></size>");
 			}
 		}
 
