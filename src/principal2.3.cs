@@ -672,7 +672,7 @@ public partial class principal2 : MonoBehaviour {
 			// The title sits in the same colour tag as in the twelve-key entries. Only the number
 			// of pairs differs.
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("apendice.1")+"</color>\n"+thisLanguageManager.GetTextValue("apendice.2")+"\n\n"+ thisLanguageManager.GetTextValue("apendice.3")+"\n"+ thisLanguageManager.GetTextValue("apendice.4")+"\n\n"+ thisLanguageManager.GetTextValue("apendice.5")+"\n"+thisLanguageManager.GetTextValue("apendice.6")+ "\n\n"+ thisLanguageManager.GetTextValue("apendice.7")+"\n"+thisLanguageManager.GetTextValue("apendice.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("apendice.1")+thisLanguageManager.GetTextValue("apendice.2")+"\n\n"+ thisLanguageManager.GetTextValue("apendice.3")+"\n"+ thisLanguageManager.GetTextValue("apendice.4")+"\n\n"+ thisLanguageManager.GetTextValue("apendice.5")+"\n"+thisLanguageManager.GetTextValue("apendice.6")+ "\n\n"+ thisLanguageManager.GetTextValue("apendice.7")+"\n"+thisLanguageManager.GetTextValue("apendice.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("apendice.1")+"\n"+thisLanguageManager.GetTextValue("apendice.2")+"\n\n"+ thisLanguageManager.GetTextValue("apendice.3")+"\n"+ thisLanguageManager.GetTextValue("apendice.4")+"\n\n"+ thisLanguageManager.GetTextValue("apendice.5")+"\n"+thisLanguageManager.GetTextValue("apendice.6")+ "\n\n"+ thisLanguageManager.GetTextValue("apendice.7")+"\n"+thisLanguageManager.GetTextValue("apendice.8");
 
 			ZonaTouch_Color ();
 			apendice.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -688,7 +688,7 @@ public partial class principal2 : MonoBehaviour {
 		// Either atrium collider selects this entry. Both use the "atrium" keys.
 		if (hit.collider.gameObject == atriumRight || hit.collider.gameObject == atriumLeft) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("atrium.1")+"</color>\n"+thisLanguageManager.GetTextValue("atrium.2")+"\n\n"+ thisLanguageManager.GetTextValue("atrium.3")+"\n"+ thisLanguageManager.GetTextValue("atrium.4")+"\n\n"+ thisLanguageManager.GetTextValue("atrium.5")+"\n"+thisLanguageManager.GetTextValue("atrium.6")+ "\n\n"+ thisLanguageManager.GetTextValue("atrium.7")+"\n"+thisLanguageManager.GetTextValue("atrium.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("atrium.1")+thisLanguageManager.GetTextValue("atrium.2")+"\n\n"+ thisLanguageManager.GetTextValue("atrium.3")+"\n"+ thisLanguageManager.GetTextValue("atrium.4")+"\n\n"+ thisLanguageManager.GetTextValue("atrium.5")+"\n"+thisLanguageManager.GetTextValue("atrium.6")+ "\n\n"+ thisLanguageManager.GetTextValue("atrium.7")+"\n"+thisLanguageManager.GetTextValue("atrium.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("atrium.1")+"\n"+thisLanguageManager.GetTextValue("atrium.2")+"\n\n"+ thisLanguageManager.GetTextValue("atrium.3")+"\n"+ thisLanguageManager.GetTextValue("atrium.4")+"\n\n"+ thisLanguageManager.GetTextValue("atrium.5")+"\n"+thisLanguageManager.GetTextValue("atrium.6")+ "\n\n"+ thisLanguageManager.GetTextValue("atrium.7")+"\n"+thisLanguageManager.GetTextValue("atrium.8");
 
 			ZonaTouch_Color ();
 			atriumRight.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -707,7 +707,7 @@ public partial class principal2 : MonoBehaviour {
 		// This entry uses the eight-key layout with the "bocaNaris" keys.
 		if (hit.collider.gameObject == bocaNaris) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("bocaNaris.1")+"</color>\n"+thisLanguageManager.GetTextValue("bocaNaris.2")+"\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.3")+"\n"+ thisLanguageManager.GetTextValue("bocaNaris.4")+"\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.5")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.6")+ "\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.7")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("bocaNaris.1")+thisLanguageManager.GetTextValue("bocaNaris.2")+"\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.3")+"\n"+ thisLanguageManager.GetTextValue("bocaNaris.4")+"\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.5")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.6")+ "\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.7")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("bocaNaris.1")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.2")+"\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.3")+"\n"+ thisLanguageManager.GetTextValue("bocaNaris.4")+"\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.5")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.6")+ "\n\n"+ thisLanguageManager.GetTextValue("bocaNaris.7")+"\n"+thisLanguageManager.GetTextValue("bocaNaris.8");
 
 			ZonaTouch_Color ();
 			bocaNaris.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -726,7 +726,7 @@ public partial class principal2 : MonoBehaviour {
 		// "corpusSpongiosum".
 		if (hit.collider.gameObject == corpusSpongiosum) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("corpusSpongiosum.1")+"</color>\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.2")+"\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.3")+"\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.4")+"\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.5")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.6")+ "\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.7")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("corpusSpongiosum.1")+thisLanguageManager.GetTextValue("corpusSpongiosum.2")+"\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.3")+"\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.4")+"\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.5")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.6")+ "\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.7")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("corpusSpongiosum.1")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.2")+"\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.3")+"\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.4")+"\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.5")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.6")+ "\n\n"+ thisLanguageManager.GetTextValue("corpusSpongiosum.7")+"\n"+thisLanguageManager.GetTextValue("corpusSpongiosum.8");
 
 			ZonaTouch_Color ();
 			corpusSpongiosum.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -743,7 +743,7 @@ public partial class principal2 : MonoBehaviour {
 		// "Cricothyroid_Ligament", with this exact casing.
 		if (hit.collider.gameObject == Cricothyroid_Ligament) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.1")+"</color>\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.2")+"\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.3")+"\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.4")+"\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.5")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.7")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("Cricothyroid_Ligament.1")+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.2")+"\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.3")+"\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.4")+"\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.5")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.7")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("Cricothyroid_Ligament.1")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.2")+"\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.3")+"\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.4")+"\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.5")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Cricothyroid_Ligament.7")+"\n"+thisLanguageManager.GetTextValue("Cricothyroid_Ligament.8");
 
 			ZonaTouch_Color ();
 			Cricothyroid_Ligament.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -760,7 +760,7 @@ public partial class principal2 : MonoBehaviour {
 		// "Diaphragm", with a capital D.
 		if (hit.collider.gameObject == Diaphragm) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("Diaphragm.1")+"</color>\n"+thisLanguageManager.GetTextValue("Diaphragm.2")+"\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.3")+"\n"+ thisLanguageManager.GetTextValue("Diaphragm.4")+"\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.5")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.7")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("Diaphragm.1")+thisLanguageManager.GetTextValue("Diaphragm.2")+"\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.3")+"\n"+ thisLanguageManager.GetTextValue("Diaphragm.4")+"\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.5")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.7")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("Diaphragm.1")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.2")+"\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.3")+"\n"+ thisLanguageManager.GetTextValue("Diaphragm.4")+"\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.5")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Diaphragm.7")+"\n"+thisLanguageManager.GetTextValue("Diaphragm.8");
 
 			ZonaTouch_Color ();
 			Diaphragm.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -777,7 +777,7 @@ public partial class principal2 : MonoBehaviour {
 		// "Epiglotis", spelled as written here.
 		if (hit.collider.gameObject == Epiglotis) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("Epiglotis.1")+"</color>\n"+thisLanguageManager.GetTextValue("Epiglotis.2")+"\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.3")+"\n"+ thisLanguageManager.GetTextValue("Epiglotis.4")+"\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.5")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.7")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("Epiglotis.1")+thisLanguageManager.GetTextValue("Epiglotis.2")+"\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.3")+"\n"+ thisLanguageManager.GetTextValue("Epiglotis.4")+"\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.5")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.7")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("Epiglotis.1")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.2")+"\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.3")+"\n"+ thisLanguageManager.GetTextValue("Epiglotis.4")+"\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.5")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.6")+ "\n\n"+ thisLanguageManager.GetTextValue("Epiglotis.7")+"\n"+thisLanguageManager.GetTextValue("Epiglotis.8");
 
 			ZonaTouch_Color ();
 			Epiglotis.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -794,7 +794,7 @@ public partial class principal2 : MonoBehaviour {
 		// "falciform".
 		if (hit.collider.gameObject == falciform) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("falciform.1")+"</color>\n"+thisLanguageManager.GetTextValue("falciform.2")+"\n\n"+ thisLanguageManager.GetTextValue("falciform.3")+"\n"+ thisLanguageManager.GetTextValue("falciform.4")+"\n\n"+ thisLanguageManager.GetTextValue("falciform.5")+"\n"+thisLanguageManager.GetTextValue("falciform.6")+ "\n\n"+ thisLanguageManager.GetTextValue("falciform.7")+"\n"+thisLanguageManager.GetTextValue("falciform.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("falciform.1")+thisLanguageManager.GetTextValue("falciform.2")+"\n\n"+ thisLanguageManager.GetTextValue("falciform.3")+"\n"+ thisLanguageManager.GetTextValue("falciform.4")+"\n\n"+ thisLanguageManager.GetTextValue("falciform.5")+"\n"+thisLanguageManager.GetTextValue("falciform.6")+ "\n\n"+ thisLanguageManager.GetTextValue("falciform.7")+"\n"+thisLanguageManager.GetTextValue("falciform.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("falciform.1")+"\n"+thisLanguageManager.GetTextValue("falciform.2")+"\n\n"+ thisLanguageManager.GetTextValue("falciform.3")+"\n"+ thisLanguageManager.GetTextValue("falciform.4")+"\n\n"+ thisLanguageManager.GetTextValue("falciform.5")+"\n"+thisLanguageManager.GetTextValue("falciform.6")+ "\n\n"+ thisLanguageManager.GetTextValue("falciform.7")+"\n"+thisLanguageManager.GetTextValue("falciform.8");
 
 			ZonaTouch_Color ();
 			falciform.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -811,7 +811,7 @@ public partial class principal2 : MonoBehaviour {
 		// keys.
 		if (hit.collider.gameObject == pulmonarVein || hit.collider.gameObject == pulmonarVein2) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("pulmonarVein.1")+"</color>\n"+thisLanguageManager.GetTextValue("pulmonarVein.2")+"\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.3")+"\n"+ thisLanguageManager.GetTextValue("pulmonarVein.4")+"\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.5")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.6")+ "\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.7")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("pulmonarVein.1")+thisLanguageManager.GetTextValue("pulmonarVein.2")+"\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.3")+"\n"+ thisLanguageManager.GetTextValue("pulmonarVein.4")+"\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.5")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.6")+ "\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.7")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("pulmonarVein.1")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.2")+"\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.3")+"\n"+ thisLanguageManager.GetTextValue("pulmonarVein.4")+"\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.5")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.6")+ "\n\n"+ thisLanguageManager.GetTextValue("pulmonarVein.7")+"\n"+thisLanguageManager.GetTextValue("pulmonarVein.8");
 
 			ZonaTouch_Color ();
 			pulmonarVein.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -832,7 +832,7 @@ public partial class principal2 : MonoBehaviour {
 		// "lengua".
 		if (hit.collider.gameObject == lengua) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("lengua.1")+"</color>\n"+thisLanguageManager.GetTextValue("lengua.2")+"\n\n"+ thisLanguageManager.GetTextValue("lengua.3")+"\n"+ thisLanguageManager.GetTextValue("lengua.4")+"\n\n"+ thisLanguageManager.GetTextValue("lengua.5")+"\n"+thisLanguageManager.GetTextValue("lengua.6")+ "\n\n"+ thisLanguageManager.GetTextValue("lengua.7")+"\n"+thisLanguageManager.GetTextValue("lengua.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("lengua.1")+thisLanguageManager.GetTextValue("lengua.2")+"\n\n"+ thisLanguageManager.GetTextValue("lengua.3")+"\n"+ thisLanguageManager.GetTextValue("lengua.4")+"\n\n"+ thisLanguageManager.GetTextValue("lengua.5")+"\n"+thisLanguageManager.GetTextValue("lengua.6")+ "\n\n"+ thisLanguageManager.GetTextValue("lengua.7")+"\n"+thisLanguageManager.GetTextValue("lengua.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("lengua.1")+"\n"+thisLanguageManager.GetTextValue("lengua.2")+"\n\n"+ thisLanguageManager.GetTextValue("lengua.3")+"\n"+ thisLanguageManager.GetTextValue("lengua.4")+"\n\n"+ thisLanguageManager.GetTextValue("lengua.5")+"\n"+thisLanguageManager.GetTextValue("lengua.6")+ "\n\n"+ thisLanguageManager.GetTextValue("lengua.7")+"\n"+thisLanguageManager.GetTextValue("lengua.8");
 
 			ZonaTouch_Color ();
 			lengua.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
@@ -849,7 +849,7 @@ public partial class principal2 : MonoBehaviour {
 		// "naris" text and sends label "naris", not "boca".
 		if (hit.collider.gameObject == naris) {
 			Descripcion = "<color=#00FF80ff>"+ thisLanguageManager.GetTextValue("naris.1")+"</color>\n"+thisLanguageManager.GetTextValue("naris.2")+"\n\n"+ thisLanguageManager.GetTextValue("naris.3")+"\n"+ thisLanguageManager.GetTextValue("naris.4")+"\n\n"+ thisLanguageManager.GetTextValue("naris.5")+"\n"+thisLanguageManager.GetTextValue("naris.6")+ "\n\n"+ thisLanguageManager.GetTextValue("naris.7")+"\n"+thisLanguageManager.GetTextValue("naris.8");
-			DescripcionCopy = thisLanguageManager.GetTextValue("naris.1")+thisLanguageManager.GetTextValue("naris.2")+"\n\n"+ thisLanguageManager.GetTextValue("naris.3")+"\n"+ thisLanguageManager.GetTextValue("naris.4")+"\n\n"+ thisLanguageManager.GetTextValue("naris.5")+"\n"+thisLanguageManager.GetTextValue("naris.6")+ "\n\n"+ thisLanguageManager.GetTextValue("naris.7")+"\n"+thisLanguageManager.GetTextValue("naris.8");
+			DescripcionCopy = thisLanguageManager.GetTextValue("naris.1")+"\n"+thisLanguageManager.GetTextValue("naris.2")+"\n\n"+ thisLanguageManager.GetTextValue("naris.3")+"\n"+ thisLanguageManager.GetTextValue("naris.4")+"\n\n"+ thisLanguageManager.GetTextValue("naris.5")+"\n"+thisLanguageManager.GetTextValue("naris.6")+ "\n\n"+ thisLanguageManager.GetTextValue("naris.7")+"\n"+thisLanguageManager.GetTextValue("naris.8");
 
 			ZonaTouch_Color ();
 			naris.gameObject.GetComponent<Renderer>().material = newObjetoSelect;
