@@ -91,7 +91,7 @@ public class PinchZoom : MonoBehaviour {
 		}
 
 
-		if(sizePhone > 2200 && sizePhone < 2900){
+		if(sizePhone >= 2200 && sizePhone < 2900){
 
 			fixDeltaY = 0.5f;
 			deltaY = 22;
@@ -102,7 +102,7 @@ public class PinchZoom : MonoBehaviour {
 		}
 
 
-		if(sizePhone > 1600 && sizePhone < 2200){
+		if(sizePhone >= 1600 && sizePhone < 2200){
 
 			fixDeltaY = 0.5f;
 			deltaY = 16;
@@ -115,7 +115,7 @@ public class PinchZoom : MonoBehaviour {
 
 
 
-		if(sizePhone > 1000 && sizePhone < 1600){
+		if(sizePhone >= 1000 && sizePhone < 1600){
 			
 			fixDeltaY = 0.5f;
 			deltaY = 16;
