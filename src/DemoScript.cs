@@ -23,6 +23,12 @@ public class DemoScript : MonoBehaviour
 		ScreenshotManager.ImageFinishedSaving += ImageAssetSaved;
 	}
 
+	void OnDestroy ()
+	{
+		ScreenshotManager.ScreenshotFinishedSaving -= ScreenshotSaved;
+		ScreenshotManager.ImageFinishedSaving -= ImageAssetSaved;
+	}
+
 	private void OnGUI()
 	{
 		GUILayout.Label("Example scene showing: \n1. how to save a screenshot\n2. how to save an image from your assets");

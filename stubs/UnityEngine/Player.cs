@@ -16,9 +16,10 @@ namespace UnityEngine
 		public static bool HasQuit { get; internal set; }
 		public static IReadOnlyList<GameObject> Objects => GameObject.scene;
 
-		/// <summary>Empties the scene and the frame state, for a new scene on a screen of this size.</summary>
+		/// <summary>Destroys the scene and empties the frame state, for a new scene on a screen of this size.</summary>
 		public static void Reset(int width, int height)
 		{
+			foreach (MonoBehaviour b in behaviours) b.Call("OnDestroy");
 			GameObject.scene.Clear(); behaviours.Clear(); nextFrame.Clear(); endOfFrame.Clear();
 			Screen.width = width; Screen.height = height;
 			Input.deviceOrientation = height >= width ? DeviceOrientation.Portrait : DeviceOrientation.LandscapeLeft;
