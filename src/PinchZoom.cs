@@ -182,24 +182,24 @@ public class PinchZoom : MonoBehaviour {
 
 		// principal2 must sit on this GameObject. Its flags are copied first so input and OnGUI
 		// use this frame's state.
-		principal2 descargaScreenShotOce = this.GetComponent<principal2>();
+		principal2 principal = GetComponent<principal2>();
 		
-		maxMin = descargaScreenShotOce.EstadoMaxMin;
+		maxMin = principal.EstadoMaxMin;
 
-		pantallaModoCaptura2 = descargaScreenShotOce.pantallaModoCaptura;
+		pantallaModoCaptura2 = principal.pantallaModoCaptura;
 
-		ChangeLanguage2 = descargaScreenShotOce.ChangeLanguage;
+		ChangeLanguage2 = principal.ChangeLanguage;
 
-		hamburguesaShow2 = descargaScreenShotOce.hamburguesaShow;
+		hamburguesaShow2 = principal.hamburguesaShow;
 
-		puntitosMenu = descargaScreenShotOce.puntitosMenu;
+		puntitosMenu = principal.puntitosMenu;
 
 
-		xx = descargaScreenShotOce.xx;
-		yy = descargaScreenShotOce.yy;
+		xx = principal.xx;
+		yy = principal.yy;
 
-		fixX = descargaScreenShotOce.fixBtnH_x1;
-		FixY = descargaScreenShotOce.fixBtnH_y1;
+		fixX = principal.fixBtnH_x1;
+		FixY = principal.fixBtnH_y1;
 
 
 
@@ -321,12 +321,8 @@ public class PinchZoom : MonoBehaviour {
 		if(girar){
 
 				delta = Time.deltaTime * velocRotacion;
-				Vector3 rota;
-				// Set overwrites all three parts, so only delta matters. At 60 degrees per second
-				// and 60 fps the model turns 1 degree per frame.
-				rota = transform.position;
-				rota.Set(0, delta, 0);
-				Calaka.transform.Rotate(rota);	
+				// At 60 degrees per second and 60 fps the model turns 1 degree per frame.
+				Calaka.transform.Rotate(new Vector3(0, delta, 0));
 		}
 
 
@@ -342,38 +338,13 @@ public class PinchZoom : MonoBehaviour {
 		
 		selectedCamera.transform.position = tempZoom;		
 		
-		Vector3 pos;
-		Vector3 pos_Barra;
-		Vector3 pos_Hamburguesa;
-		Vector3 pos_Hamburguesa2;
-		Vector3 pos_exitHam;
-		Vector3 pos_puntos;
-		Vector3 pos_exitPuntos;
-		
-		pos = transform.position;
-		pos_Barra = transform.position;
-		pos_Hamburguesa = transform.position;
-		pos_Hamburguesa2 = transform.position;
-		pos_exitHam = transform.position;
-		pos_puntos = transform.position;
-		pos_exitPuntos = transform.position;
-		
-		pos.Set(24f , 29.29f + tempZoom.y - 27 ,10f + tempZoom.z - 5 );
-		pos_Hamburguesa.Set(14.5f -0 , 21.63f + tempZoom.y - 27 , 9.52f + tempZoom.z - 5);
-		pos_Hamburguesa2.Set(14.482f -0 , 32.61f + tempZoom.y - 27, 9.26f + tempZoom.z - 5);
-		pos_exitHam.Set(34.48f -0 , 21.63f + tempZoom.y - 27,10f + tempZoom.z - 5 );
-		pos_Barra.Set(24f -0 ,29.48f + tempZoom.y - 27,9.94f + tempZoom.z -5);
-		pos_puntos.Set(33.86f , 49.07f + tempZoom.y - 27, 9.52f + tempZoom.z - 5);
-		pos_exitPuntos.Set(13.86f , 21.63f + tempZoom.y - 27, 10f + tempZoom.z - 5);
-
-		
-		Bloke.transform.position = pos;
-		hamburguesa.transform.position = pos_Hamburguesa;
-		hamburguesa2.transform.position = pos_Hamburguesa2;
-		saliHamburguesa.transform.position = pos_exitHam;
-		Barra.transform.position = pos_Barra;
-		menuPuntos.transform.position = pos_puntos;
-		exitPuntos.transform.position = pos_exitPuntos;
+		Bloke.transform.position = new Vector3(24f , 29.29f + tempZoom.y - 27 ,10f + tempZoom.z - 5 );
+		hamburguesa.transform.position = new Vector3(14.5f , 21.63f + tempZoom.y - 27 , 9.52f + tempZoom.z - 5);
+		hamburguesa2.transform.position = new Vector3(14.482f , 32.61f + tempZoom.y - 27, 9.26f + tempZoom.z - 5);
+		saliHamburguesa.transform.position = new Vector3(34.48f , 21.63f + tempZoom.y - 27,10f + tempZoom.z - 5 );
+		Barra.transform.position = new Vector3(24f ,29.48f + tempZoom.y - 27,9.94f + tempZoom.z -5);
+		menuPuntos.transform.position = new Vector3(33.86f , 49.07f + tempZoom.y - 27, 9.52f + tempZoom.z - 5);
+		exitPuntos.transform.position = new Vector3(13.86f , 21.63f + tempZoom.y - 27, 10f + tempZoom.z - 5);
 		
 	}
 
