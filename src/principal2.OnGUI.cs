@@ -95,10 +95,10 @@ void OnGUI () { //recuerda que toodo lo que esté aqui _> se ejecutara todo el t
 				if (hamburguesaShow == true) {
 						// Title font sizes are scaled from the menu label size, so the header
 						// follows any change to btnLanguaje.
-						float xd=btnLanguaje*2.2f;
-						float xdBtn=anchoBtnBurguer*1.2f;
+						float sizeTitulo=btnLanguaje*2.2f;
+						float anchoTitulo=anchoBtnBurguer*1.2f;
 						GUI.skin=txtOrgans;
-						GUI.Label(new Rect(0, 0, xdBtn, yy*11f/64),"<size="+xd+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("zOrganos3D")+"</color></size>");
+						GUI.Label(new Rect(0, 0, anchoTitulo, yy*11f/64),"<size="+sizeTitulo+"><color=#ffffffff>"+thisLanguageManager.GetTextValue("zOrganos3D")+"</color></size>");
 						GUI.skin = customSkinTxt;
 
 						// Rows are yy/16 tall and start at row 3 (yy*3/16), leaving rows 0 to 2
@@ -2046,8 +2046,8 @@ void OnGUI () { //recuerda que toodo lo que esté aqui _> se ejecutara todo el t
 			if (modoAdsPlay.Equals("btnGooglePlay")) {
 				// The heading is 1.6 times the promo text size. For example, sizePromo = 20 gives
 				// 32.
-				float letraMuss=sizePromo+sizePromo*0.6f;
-				GUI.Box(new Rect (0, yy/16, xx, yy/16), "<size="+letraMuss+"><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("Recomendada")+"</color></size>");
+				float letraMasApps=sizePromo+sizePromo*0.6f;
+				GUI.Box(new Rect (0, yy/16, xx, yy/16), "<size="+letraMasApps+"><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("Recomendada")+"</color></size>");
 				// The icon button is square (xx*5/18 on both sides, in width units). The caption
 				// button above it opens the same store page and logs the same event.
 				if(GUI.Button (new Rect (xx/36, yy*4/16, xx*5/18, xx*5/18), MusclesIco)){Application.OpenURL("market://details?id=com.example.muscles3d");googleAnalytics.LogEvent(new EventHitBuilder()
@@ -2083,7 +2083,7 @@ void OnGUI () { //recuerda que toodo lo que esté aqui _> se ejecutara todo el t
 				
 				// The heading is 1.8 times the promo text size.
 				float letraAcerca=sizePromo+sizePromo*0.8f;
-				GUI.Box(new Rect (0, yy/16, xx, yy*1/16), "<size="+letraAcerca+"><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("menuGestos")+"</color></size>");
+				GUI.Box(new Rect (0, yy/16, xx, yy/16), "<size="+letraAcerca+"><color=#01DFA5ff>"+thisLanguageManager.GetTextValue("menuGestos")+"</color></size>");
 				// imaHelp steps through four gesture images, 0 to 3. Both buttons clamp at the
 				// ends instead of wrapping.
 				if (GUI.Button (new Rect (xx*2/9,  yy*3/16, xx/2-xx*2/9-xx/36, yy/12), Atras)) {if (imaHelp>0) {imaHelp=imaHelp-1;};}
